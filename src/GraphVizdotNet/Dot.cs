@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+namespace GraphVizdotNet
+{
+	public unsafe class Dot
+	{
+		static Agraph_t *G;
+    	public Dot() { }
+	}
+}

@@ -1,0 +1,13 @@
+namespace GraphVizdotNet
+{
+    public unsafe class Graph
+    {
+        Agraph_t *g;
+
+        public void Render()
+        {
+            Module.dot_layout(g);
+            Module.dotneato_write(g);
+        }
+    }
+}
