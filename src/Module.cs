@@ -33,3 +33,5 @@ class Module
 	[DllImport("dot's.dll"), SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int h(void* ptr, uint size, void* elt);
 }
+
+struct Agraph_t { }

@@ -4,6 +4,11 @@ namespace GraphVizdotNet
     {
         Agraph_t *g;
 
+        internal Graph(Agraph_t *g)
+        {
+            this.g = g;
+        }
+
         public void Render()
         {
             Module.dot_layout(g);
